@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Assets.Scripts
+{
+	public class SlingShot : MonoBehaviour
+	{
+	}
+}
